@@ -1,0 +1,6 @@
+namespace FT
+{
+    public class FTWebLabel : System.Web.UI.WebControls.Label
+    {
+    }
+}
