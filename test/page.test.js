@@ -34,3 +34,20 @@ test('the page shows its labels, boxes and Submit button', async () => {
   assert.equal(await page.$eval('#txtResponse', (e) => e.tagName), 'TEXTAREA');
   assert.ok(await page.isVisible('input#btnSubmit[type=image]'));
 });
+
+test('Submit shows the order server\'s reply without a postback', async () => {
+  const page = await open();
+  const statuses = await page.evaluate(() => performance.getEntriesByType('resource').map((e) => e.responseStatus));
+  assert.deepEqual([...new Set(statuses)], [200]);
+  await page.evaluate(() => (window.stayed = true));
+  for (const [order, reply] of [
+    ['BUY 100 IBM', 'Order 1 accepted: BUY 100 IBM'],
+    ['SELL 5 MSFT', 'Order 2 accepted: SELL 5 MSFT'],
+    ['', 'Order rejected: empty order string'],
+  ]) {
+    await page.fill('#txtOE', order);
+    await page.click('#btnSubmit');
+    await page.waitForFunction((r) => txtResponse.value === r, reply);
+  }
+  assert.equal(await page.evaluate(() => window.stayed), true);
+});

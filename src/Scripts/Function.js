@@ -1,0 +1,1 @@
+var OrderServerUrl = "http://127.0.0.1:8081/";
